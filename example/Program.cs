@@ -11,13 +11,16 @@ namespace Choose_Your_Own_Adventure
     {
         private static void Main(string[] args)
         {
-            Bitmap opening = Resources.Crossroads;
-            Console.WriteLine("Crossroads: " + opening.Width + " x " + opening.Height);
+            Print("Crossroads", Resources.Crossroads);
             foreach (string name in args)
             {
-                Bitmap picture = (Bitmap)Resources.ResourceManager.GetObject(name, Resources.Culture);
-                Console.WriteLine(picture == null ? name + ": no picture of that name" : name + ": " + picture.Width + " x " + picture.Height);
+                Print(name, (Bitmap)Resources.ResourceManager.GetObject(name, Resources.Culture));
             }
+        }
+
+        private static void Print(string name, Bitmap picture)
+        {
+            Console.WriteLine(picture == null ? name + ": no picture of that name" : name + ": " + picture.Width + " x " + picture.Height);
         }
     }
 }
